@@ -1,0 +1,19 @@
+using UnityEngine;
+
+public class GroudControllor : MonoBehaviour
+{
+
+    public float speed = 0.01f;
+    public float screenOver = -21f;
+
+    // Update is called once per frame
+    void FixedUpdate()
+    {
+        transform.Translate(transform.right * -speed);
+        if ( transform.position.x  < screenOver)
+        {
+            Destroy(gameObject);
+        }
+
+    }
+}
