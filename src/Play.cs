@@ -1,0 +1,15 @@
+// Plays the scene as the Unity editor would: Space jumps, Ctrl+C stops.
+using UnityEngine;
+
+var piece = new GameObject { new GroudControllor() };
+var player = new GameObject { new Rigidbody2D(), new playerContller() };
+GameObject.scene.AddRange([player, new GameObject {
+    new GeneratorController { GroundPrefab = piece },
+    new CacttusGenerator { enemyPrefabs = [piece] } }]);
+player.SendMessage("Start");
+while (true)
+{
+    foreach (var o in GameObject.scene.ToArray()) { o.SendMessage("Update"); o.SendMessage("FixedUpdate"); }
+    System.Console.Write($"\rplayer at y {player.position.y:0.0}, {GameObject.scene.Count - 2} pieces ");
+    System.Threading.Thread.Sleep(1000 / Application.targetFrameRate);
+}
