@@ -2,7 +2,7 @@
 using UnityEngine;
 
 var piece = new GameObject { new GroudControllor() };
-var player = new GameObject { new Rigidbody2D(), new playerContller() };
+var player = new GameObject { new Rigidbody2D(), new PlayerController() };
 GameObject.scene.AddRange([player, new GameObject {
     new GeneratorController { GroundPrefab = piece },
     new CacttusGenerator { enemyPrefabs = [piece] } }]);

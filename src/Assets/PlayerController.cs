@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public class playerContller : MonoBehaviour
+public class PlayerController : MonoBehaviour
 {
 
     Rigidbody2D rigid2D;
