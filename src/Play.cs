@@ -5,7 +5,7 @@ var piece = new GameObject { new GroudControllor() };
 var player = new GameObject { new Rigidbody2D(), new PlayerController() };
 GameObject.scene.AddRange([player, new GameObject {
     new GeneratorController { GroundPrefab = piece },
-    new CacttusGenerator { enemyPrefabs = [piece] } }]);
+    new CactusGenerator { enemyPrefabs = [piece] } }]);
 player.SendMessage("Start");
 while (true)
 {

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public class CacttusGenerator : MonoBehaviour
+public class CactusGenerator : MonoBehaviour
 {
 
     public GameObject[] enemyPrefabs;
