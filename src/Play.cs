@@ -1,7 +1,7 @@
 // Plays the scene as the Unity editor would: Space jumps, Ctrl+C stops.
 using UnityEngine;
 
-var piece = new GameObject { new GroudControllor() };
+var piece = new GameObject { new GroundController() };
 var player = new GameObject { new Rigidbody2D(), new PlayerController() };
 GameObject.scene.AddRange([player, new GameObject {
     new GeneratorController { GroundPrefab = piece },

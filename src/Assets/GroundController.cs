@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public class GroudControllor : MonoBehaviour
+public class GroundController : MonoBehaviour
 {
 
     public float speed = 0.01f;
