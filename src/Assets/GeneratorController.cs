@@ -4,14 +4,14 @@ public class GeneratorController : MonoBehaviour
 {
 
     public GameObject GroundPrefab;
-    public float spawnObstacleTine = 3f;
+    public float spawnObstacleTime = 3f;
     private float gdMoveTime;
 
     // Update is called once per frame
     void Update()
     {
         gdMoveTime += Time.deltaTime;
-        if(spawnObstacleTine < gdMoveTime) 
+        if(spawnObstacleTime < gdMoveTime) 
         {
             Instantiate(GroundPrefab,transform.position, Quaternion.identity);
             gdMoveTime = 0f;
